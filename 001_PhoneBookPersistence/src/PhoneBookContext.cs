@@ -2,9 +2,6 @@ using Microsoft.EntityFrameworkCore;
 
 namespace PhoneBook.Persistence
 {
-    /// <summary>
-    /// Exposes no DbSet properties, so entity types must come from elsewhere.
-    /// </summary>
     public class PhoneBookContext:DbContext
     {
         /// <summary>
@@ -14,5 +11,7 @@ namespace PhoneBook.Persistence
         {
 
         }
+
+        public DbSet<Contact> Contacts { get; set; }
     }
 }
