@@ -1,5 +1,5 @@
 #:package Microsoft.EntityFrameworkCore.Sqlite@10.0.15
-#:project 002_PhonebookApplicationContactsQuer
+#:project Phonebook.Application
 #:property PublishAot=false
 using Microsoft.EntityFrameworkCore;
 using Phonebook.Application.Contacts.Queries.GetContactList;
