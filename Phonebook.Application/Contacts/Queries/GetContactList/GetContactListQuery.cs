@@ -23,7 +23,7 @@ namespace Phonebook.Application.Contacts.Queries.GetContactList
         var queryresult = await _context.Contacts.ToListAsync();
 
         // The Select is deferred; it rebuilds models each time the result is enumerated.
-        var contactList = queryresult.Select(r =>new ContactListModel()
+        return queryresult.Select(r =>new ContactListModel()
         {
                ContactId = r.ContactId,
                FirstName = r.FirstName,
@@ -33,8 +33,6 @@ namespace Phonebook.Application.Contacts.Queries.GetContactList
                ContactTypeID = r.ContactTypeId
 
         });
-
-            return contactList;
         }
 
     }
